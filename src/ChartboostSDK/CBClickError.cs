@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace ChartboostSDK {
+	/// <summary>
+	/// Reasons a click on an ad can fail.
+	/// </summary>
+	public enum CBClickError {
+		UriInvalid,
+		UriUnrecognized,
+		AgeGateFailure,
+		Internal
+	}
+
+}
